@@ -20,8 +20,8 @@ namespace İndirim_Uygulaması
             int indirimOrani = Convert.ToInt32(Console.ReadLine());
             // Integer arithmetic: the product is taken before dividing, and the division truncates
             // toward zero, so 199 at 15% gives 2985/100 = 29 off and 170. A large price times the
-            // rate can overflow int.
-            int indirimMiktari = (urunFiyati * indirimOrani) / 100;
+            // rate is taken in long, so it does not overflow int.
+            int indirimMiktari = (int)((long)urunFiyati * indirimOrani / 100);
             int sonFiyat = urunFiyati - indirimMiktari;
             Console.WriteLine("Ürünün indirimli fiyatı: " + sonFiyat);
             Console.WriteLine("İndirim oranı veya fiyat üzerinde değişiklik yapmak ister misiniz? Seçenekler: i, f, hayır");
@@ -32,7 +32,7 @@ namespace İndirim_Uygulaması
             {
                 Console.WriteLine("Yeni indirim oranını giriniz!");
                 int yeniIndirim = Convert.ToInt32(Console.ReadLine());
-                int yeniIndirimMiktarı = (urunFiyati * yeniIndirim) / 100;
+                int yeniIndirimMiktarı = (int)((long)urunFiyati * yeniIndirim / 100);
                 int yeniFiyat = urunFiyati - yeniIndirimMiktarı;
                 Console.WriteLine("Ürünün indirimli fiyatı: " + yeniFiyat);
             }
@@ -41,7 +41,7 @@ namespace İndirim_Uygulaması
                 Console.WriteLine("Yeni ürün fiyatını giriniz!");
                 int yeniUrunFiyati = Convert.ToInt32(Console.ReadLine());
                 // Reuses the first discount rate with the new price.
-                int yeniIndirimMiktarı = (yeniUrunFiyati * indirimOrani) / 100;
+                int yeniIndirimMiktarı = (int)((long)yeniUrunFiyati * indirimOrani / 100);
                 int yeniFiyat = yeniUrunFiyati - yeniIndirimMiktarı;
                 Console.WriteLine("Ürünün indirimli fiyatı: " + yeniFiyat);
             }

@@ -11,8 +11,8 @@ check() { # the expected prices, then the answers
   if [ $status -eq 0 ] && [ "$got" = "$expected" ]; then passed=$((passed + 1))
   else failed=$((failed + 1)); echo "FAIL: $* -> '$got' (exit $status), expected '$expected'"; fi
 }
-check "170" 199 15 hayır
-check "180 150" 200 10 i 25
-check "180 450" 200 10 f 500
+check "6000000" 30000000 80 hayır
+check "27000000 6000000" 30000000 10 i 80
+check "40 6000000" 199 80 f 30000000
 echo "$passed passed, $failed failed"
 [ "$failed" -eq 0 ]
